@@ -28,9 +28,10 @@ public abstract class Play : IDisposable
         File.Delete(prefs);
     }
 
-    //セーブデータに進行フラグを立てておく(つづきからで読まれる)
-    protected static void Saved(params string[] flags)
+    //この進行フラグだけのセーブデータ(つづきからで読まれる)
+    protected void Saved(params string[] flags)
     {
+        File.Delete(prefs);
         foreach (string flag in flags)
         {
             PlayerPrefs.SetInt(flag.Split('=')[0], flag.Contains('=') ? int.Parse(flag.Split('=')[1]) : 1);
@@ -40,6 +41,14 @@ public abstract class Play : IDisposable
     protected string Start(bool continueGame = false)
     {
         return Output(() => RoomScene.Build(continueGame));
+    }
+
+    //セーブがあればつづきから始めて、オープニングを閉じる
+    protected void Opened(params string[] saved)
+    {
+        Saved(saved);
+        Start(saved.Length > 0);
+        Tap("Opening_us");
     }
 
     //コマンドを実行して、そのあいだの出力を返す
