@@ -138,7 +138,7 @@ namespace UnityEngine
 
         private static bool Due(Routine routine)
         {
-            return frame >= routine.wakeFrame && Time.realtimeSinceStartup >= routine.wakeTime - 1e-6;
+            return frame >= routine.wakeFrame && Time.realtimeSinceStartup >= routine.wakeTime - 1e-4;
         }
 
         internal static void StartCoroutine(MonoBehaviour owner, IEnumerator steps)
