@@ -1267,7 +1267,7 @@ public class GameMain: MonoBehaviour
             NotInputAd_Flag = true;
         }
 
-        if (NotInputAd_Flag)
+        if (NotInputAd_Flag && Input.GetMouseButtonDown(0))
         {
             NotInputAd_OnTime = Time.realtimeSinceStartup;
             NotInputAd_TimeInputFlag = true;
