@@ -14,7 +14,7 @@ namespace UnityEngine
 
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
-            GameObject clone = ((GameObject)original).Clone(null);
+            GameObject clone = ((GameObject)original).Clone();
             clone.transform.position = position;
             return clone;
         }
@@ -70,11 +70,6 @@ namespace UnityEngine
         public Transform transform
         {
             get { return (Transform)components[0]; }
-        }
-
-        public bool activeSelf
-        {
-            get { return active; }
         }
 
         public bool activeInHierarchy
@@ -147,20 +142,14 @@ namespace UnityEngine
             }
         }
 
-        internal GameObject Clone(Transform parent)
+        internal GameObject Clone()
         {
-            GameObject clone = new GameObject(parent == null ? name + "(Clone)" : name);
-            clone.transform.parent = parent;
-            clone.transform.position = transform.position;
+            GameObject clone = new GameObject(name + "(Clone)");
             clone.transform.localScale = transform.localScale;
             clone.active = active;
             foreach (Component component in components.Skip(1))
             {
                 clone.Attach(component.Copy());
-            }
-            foreach (Transform child in transform.children)
-            {
-                child.gameObject.Clone(clone.transform);
             }
             return clone;
         }

@@ -29,11 +29,6 @@ namespace UnityEngine
         {
             this.alpha = alpha;
         }
-
-        public float GetAlpha()
-        {
-            return alpha;
-        }
     }
 
     public class Camera : Behaviour

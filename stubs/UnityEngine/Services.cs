@@ -45,8 +45,6 @@ namespace UnityEngine
     public enum RuntimePlatform
     {
         WindowsEditor,
-        OSXEditor,
-        LinuxPlayer,
         IPhonePlayer,
         Android
     }

@@ -30,11 +30,6 @@ namespace UnityEngine
             this.y = y;
             this.z = z;
         }
-
-        public static implicit operator Vector3(Vector2 v)
-        {
-            return new Vector3(v.x, v.y, 0.0f);
-        }
     }
 
     public struct Quaternion
