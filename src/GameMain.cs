@@ -989,32 +989,6 @@ public class GameMain: MonoBehaviour
 
                     }
                 }
-                else
-                {
-                    if (Application.platform == RuntimePlatform.Android)
-                    {
-                        GameObject.Find("AdMobManager(Clone)").GetComponent<AdMobManager>().displayInterstitial();
-                        SingletonMonoBehaviour<AnalyticsManager>.Instance.AnGameMain_BackRetrunAd++;
-                        Analytics.CustomEvent("GameMain", new Dictionary<string, object>()
-                                                  {
-                            {"AnGameMain_BackRetrunAd", SingletonMonoBehaviour<AnalyticsManager>.Instance.AnGameMain_BackRetrunAd},
-                        });
-                    }
-                    else if (Application.platform == RuntimePlatform.IPhonePlayer)
-                    {
-                        GameObject.Find("AdMobManager(Clone)").GetComponent<AdMobManager>().displayInterstitial();
-                        SingletonMonoBehaviour<AnalyticsManager>.Instance.AnGameMain_BackRetrunAd++;
-                        Analytics.CustomEvent("GameMain", new Dictionary<string, object>()
-                                                  {
-                            {"AnGameMain_BackRetrunAd", SingletonMonoBehaviour<AnalyticsManager>.Instance.AnGameMain_BackRetrunAd},
-                        });
-                    }
-                    else
-                    {
-                        Debug.Log("インタースティシャル広告実行タイミング");
-
-                    }
-                }
             }
         }
 		#endif

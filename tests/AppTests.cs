@@ -76,6 +76,7 @@ public class AppTests : Play
     public void Ads_BackFromTheBackground_OneTimeInThree()
     {
         Opened();
+        Do("wait 5");
         Random.InitState(7);
         string output = Do(Enumerable.Repeat(new[] { "background", "foreground" }, 30).SelectMany(c => c).ToArray());
         int ads = output.Split("AdMob: interstitial shown").Length - 1;
