@@ -1894,7 +1894,7 @@ public class GameMain: MonoBehaviour
                                             {
                                                 Obj_23_zoom19_2_YakanIn.GetComponent<Renderer>().enabled = true;
                                             }
-                                            SoundManager.Instance.PlaySE(SE_SWITCHON + 18);
+                                            SoundManager.Instance.PlaySE(24);
                                         }
 
                                         break;
@@ -1902,7 +1902,7 @@ public class GameMain: MonoBehaviour
                                         if (!Prog_Gimmic_YakanPut_Flag && !Prog_Gimmic_YakanBoiling_Flag && ItemSelect_Flag == 0 && Prog_Item_Yakan_Flag)
                                         {
                                             Prog_Gimmic_YakanPut_Flag = true;
-                                            SoundManager.Instance.PlaySE(SE_SWITCHON + 19);
+                                            SoundManager.Instance.PlaySE(25);
                                             ItemSelect_Flag = -1;
                                             ItemGet_Flag[0] = 0;
                                             ItemGets[0].GetComponent<Item_Number>().SetItem(0);
@@ -1919,7 +1919,7 @@ public class GameMain: MonoBehaviour
                                         else if (Prog_Gimmic_YakanPut_Flag && !Prog_Gimmic_YakanBoiling_Flag)
                                         {
                                             Prog_Gimmic_YakanPut_Flag = false;
-                                            SoundManager.Instance.PlaySE(SE_SWITCHON + 19);
+                                            SoundManager.Instance.PlaySE(25);
                                             ItemGets[0].GetComponent<Item_Number>().SetItem(1);
                                             Dis_ItemGet(0);
                                             Obj_23_zoom19_2_YakanIn.GetComponent<Renderer>().enabled = false;
@@ -2022,7 +2022,7 @@ public class GameMain: MonoBehaviour
                                     case "7_Number_0":
                                         if (!Prog_Gimmic_Box3Clear_Flag)
                                         {
-                                            SoundManager.Instance.PlaySE(SE_SAVE + 2);
+                                            SoundManager.Instance.PlaySE(SE_SWITCHON);
                                             Box3Btn[0]++;
                                             if (Box3Btn[0] >= SE_DOOR2OPEN)
                                             {
@@ -2043,7 +2043,7 @@ public class GameMain: MonoBehaviour
                                     case "7_Number_1":
                                         if (!Prog_Gimmic_Box3Clear_Flag)
                                         {
-                                            SoundManager.Instance.PlaySE(SE_SAVE + 2);
+                                            SoundManager.Instance.PlaySE(SE_SWITCHON);
                                             Box3Btn[1]++;
                                             if (Box3Btn[1] >= SE_DOOR2OPEN)
                                             {
@@ -2064,7 +2064,7 @@ public class GameMain: MonoBehaviour
                                     case "7_Number_2":
                                         if (!Prog_Gimmic_Box3Clear_Flag)
                                         {
-                                            SoundManager.Instance.PlaySE(SE_SAVE + 2);
+                                            SoundManager.Instance.PlaySE(SE_SWITCHON);
                                             Box3Btn[2]++;
                                             if (Box3Btn[2] >= SE_DOOR2OPEN)
                                             {
@@ -2085,7 +2085,7 @@ public class GameMain: MonoBehaviour
                                     case "7_Number_3":
                                         if (!Prog_Gimmic_Box3Clear_Flag)
                                         {
-                                            SoundManager.Instance.PlaySE(SE_SAVE + 2);
+                                            SoundManager.Instance.PlaySE(SE_SWITCHON);
                                             Box3Btn[3]++;
                                             if (Box3Btn[3] >= SE_DOOR2OPEN)
                                             {
@@ -2147,7 +2147,7 @@ public class GameMain: MonoBehaviour
                                         }
                                         else if (Prog_Gimmic_LockerUnlock_Flag && !Prog_Gimmic_LockerOpen_Flag)
                                         {
-                                            SoundManager.Instance.PlaySE(SE_ITEMSELECT + 17);
+                                            SoundManager.Instance.PlaySE(19);
                                             Prog_Gimmic_LockerOpen_Flag = true;
                                             Obj_09_zoom5_2_LockerOpen.GetComponent<Renderer>().enabled = true;
                                             if (Prog_Item_Shovel_Flag)
@@ -2639,7 +2639,7 @@ public class GameMain: MonoBehaviour
                                     case "18_Cir0_Col":
                                         if (!Prog_Gimmic_Box8Clear_Flag && Prog_Gimmic_Box7Clear_Flag)
                                         {
-                                            SoundManager.Instance.PlaySE(SE_SAVE + 2);
+                                            SoundManager.Instance.PlaySE(SE_SWITCHON);
                                             if (Box8Btn[0] != 5)
                                             {
                                                 switch (Box8Btn[0])
@@ -2685,7 +2685,7 @@ public class GameMain: MonoBehaviour
                                     case "18_Cir1_Col":
                                         if (!Prog_Gimmic_Box8Clear_Flag && Prog_Gimmic_Box7Clear_Flag)
                                         {
-                                            SoundManager.Instance.PlaySE(SE_SAVE + 2);
+                                            SoundManager.Instance.PlaySE(SE_SWITCHON);
                                             if (Box8Btn[1] != 5)
                                             {
                                                 switch (Box8Btn[1])
@@ -2731,7 +2731,7 @@ public class GameMain: MonoBehaviour
                                     case "18_Cir2_Col":
                                         if (!Prog_Gimmic_Box8Clear_Flag && Prog_Gimmic_Box7Clear_Flag)
                                         {
-                                            SoundManager.Instance.PlaySE(SE_SAVE + 2);
+                                            SoundManager.Instance.PlaySE(SE_SWITCHON);
                                             if (Box8Btn[2] != 5)
                                             {
                                                 switch (Box8Btn[2])
@@ -2777,7 +2777,7 @@ public class GameMain: MonoBehaviour
                                     case "18_Cir3_Col":
                                         if (!Prog_Gimmic_Box8Clear_Flag && Prog_Gimmic_Box7Clear_Flag)
                                         {
-                                            SoundManager.Instance.PlaySE(SE_SAVE + 2);
+                                            SoundManager.Instance.PlaySE(SE_SWITCHON);
                                             if (Box8Btn[3] != 5)
                                             {
                                                 switch (Box8Btn[3])
@@ -3181,7 +3181,7 @@ public class GameMain: MonoBehaviour
                     Obj_23_zoom19_4_Fire.GetComponent<Renderer>().enabled = false;
                     Obj_23_zoom19_3_Fire.GetComponent<Renderer>().enabled = false;
                     Obj_23_zoom19_3_ToggleOn.GetComponent<Renderer>().enabled = false;
-                    SoundManager.Instance.PlaySE(SE_SWITCHON + 18);
+                    SoundManager.Instance.PlaySE(24);
                 }
                 if (Prog_Gimmic_YakanPut_Flag && !Prog_Gimmic_YakanBoiling_Flag)
                 {
