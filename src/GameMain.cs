@@ -2024,7 +2024,7 @@ public class GameMain: MonoBehaviour
                                         {
                                             SoundManager.Instance.PlaySE(SE_SWITCHON);
                                             Box3Btn[0]++;
-                                            if (Box3Btn[0] >= SE_DOOR2OPEN)
+                                            if (Box3Btn[0] >= 10)
                                             {
                                                 Box3Btn[0] = 0;
                                             }
@@ -2045,7 +2045,7 @@ public class GameMain: MonoBehaviour
                                         {
                                             SoundManager.Instance.PlaySE(SE_SWITCHON);
                                             Box3Btn[1]++;
-                                            if (Box3Btn[1] >= SE_DOOR2OPEN)
+                                            if (Box3Btn[1] >= 10)
                                             {
                                                 Box3Btn[1] = 0;
                                             }
@@ -2066,7 +2066,7 @@ public class GameMain: MonoBehaviour
                                         {
                                             SoundManager.Instance.PlaySE(SE_SWITCHON);
                                             Box3Btn[2]++;
-                                            if (Box3Btn[2] >= SE_DOOR2OPEN)
+                                            if (Box3Btn[2] >= 10)
                                             {
                                                 Box3Btn[2] = 0;
                                             }
@@ -2087,7 +2087,7 @@ public class GameMain: MonoBehaviour
                                         {
                                             SoundManager.Instance.PlaySE(SE_SWITCHON);
                                             Box3Btn[3]++;
-                                            if (Box3Btn[3] >= SE_DOOR2OPEN)
+                                            if (Box3Btn[3] >= 10)
                                             {
                                                 Box3Btn[3] = 0;
                                             }
