@@ -3327,7 +3327,7 @@ public class GameMain: MonoBehaviour
                     SoundManager.Instance.PlaySE(SE_ITEMSELECT);
 
                     Debug.Log("アイテム拡大中の選択アイテム:" + ItemSelect_Flag);
-                    for (int i = 0; i < 5; i++)
+                    for (int i = 0; i < ITEM_MAX; i++)
                     {
                         ItemGets[i].GetComponent<SpriteRenderer>().color = new Color(1.0f, 1.0f, 1.0f, 0.37f);
                     }
@@ -3360,7 +3360,7 @@ public class GameMain: MonoBehaviour
             ItemSelect_Flag = IG_Flag;
             SoundManager.Instance.PlaySE(SE_ITEMSELECT);
             Debug.Log("選択アイテム:" + ItemSelect_Flag);
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < ITEM_MAX; i++)
             {
                 ItemGets[i].GetComponent<SpriteRenderer>().color = new Color(1.0f, 1.0f, 1.0f, 0.37f);
             }
@@ -3374,7 +3374,7 @@ public class GameMain: MonoBehaviour
         {
             SoundManager.Instance.PlaySE(SE_CLICK);
         }
-        for (int i = 0; i < 5; i++)
+        for (int i = 0; i < ITEM_MAX; i++)
         {
             ItemGets[i].GetComponent<SpriteRenderer>().color = new Color(1.0f, 1.0f, 1.0f, 0.37f);
         }
@@ -3411,7 +3411,7 @@ public class GameMain: MonoBehaviour
         ItemGets[IG_Flag].GetComponent<Transform>().position = Odd_ItemGets_Pos;
         ItemGets[IG_Flag].GetComponent<Transform>().localScale = Odd_ItemGets_Scale;
         ItemGets[IG_Flag].GetComponent<Renderer>().sortingOrder = 40;
-        for (int i = 0; i < 5; i++)
+        for (int i = 0; i < ITEM_MAX; i++)
         {
             ItemGets[i].GetComponent<SpriteRenderer>().color = new Color(1.0f, 1.0f, 1.0f, 0.37f);
         }
