@@ -3337,9 +3337,9 @@ public class GameMain: MonoBehaviour
                 else
                 {
                     ItemSelectBigSENot_Flag = true;
-                    int a = ItemSelect_Flag;
+                    int selectedItem = ItemSelect_Flag;
                     Dis_ItemWindow_Close(ItemSelectBig_Flag);
-                    ItemSelect_Flag = a;
+                    ItemSelect_Flag = selectedItem;
                     Dis_ItemWindowRun(IG_Flag);
                     Debug.Log("別アイテム拡大　ItemSelect_Flag:" + ItemSelect_Flag + "ItemSelectBig_Flag" + ItemSelectBig_Flag);
                 }
