@@ -389,8 +389,7 @@ public class GameMain: MonoBehaviour
     void DateLoad()
     {
         #if ANALYTICS_ON
-        bool isVolumeSave = false;
-        isVolumeSave = System.Convert.ToBoolean(PlayerPrefs.GetInt("VolumeSave_Flag"));
+        bool isVolumeSave = System.Convert.ToBoolean(PlayerPrefs.GetInt("VolumeSave_Flag"));
 
         if (isVolumeSave)
         {
@@ -1025,7 +1024,7 @@ public class GameMain: MonoBehaviour
             }
         }
 #endregion
-        float screenAspect = (float)Screen.height / (float)Screen.width;
+        float screenAspect = (float)Screen.height / Screen.width;
         float designedAspect = cam_height / cam_width;
         cam.orthographicSize = (cam_height / 2) / pixelPerUnit;
 
